@@ -3,6 +3,7 @@
  * public fields of T and wraps each described value with its text.
  */
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using L2TowerData;
 using System.Windows.Forms;
