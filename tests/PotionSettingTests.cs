@@ -122,6 +122,12 @@ namespace L2TowerControls.Tests
                 Assert.NotNull(picture.Image);
                 setting.PotionImageIndex = -1;
                 Assert.Null(picture.Image);
+
+                setting.PotionImageIndex = 0;
+                setting.PotionImages = null;
+                Assert.Null(picture.Image);
+                setting.PotionImageIndex = 1;
+                Assert.Null(picture.Image);
             }
         }
 

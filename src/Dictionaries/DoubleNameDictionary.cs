@@ -29,37 +29,38 @@ namespace L2TowerControls.Dictionaries
             // A missing file leaves both collections empty, but the source is still bound.
             if(File.Exists(@file))
             {
-                StreamReader iFile = File.OpenText(@file);
-
-                while(!iFile.EndOfStream)
+                using(StreamReader iFile = File.OpenText(@file))
                 {
-                    string line = iFile.ReadLine();
-
-                    var rParse = oParse.Match(line);
-
-                    if(rParse.Success)
+                    while(!iFile.EndOfStream)
                     {
-                        string desc1 = rParse.Groups["desc1"].Value;
-                        // Strips the literal two-character backslash-n sequence, not a real line
-                        // break.
-                        desc1 = desc1.Replace("\\n","");
+                        string line = iFile.ReadLine();
 
-                        string desc2 = rParse.Groups["desc2"].Value;
-                        desc2 = desc2.Replace("\\n","");
+                        var rParse = oParse.Match(line);
 
-                        m_data.Add(new DoubleNameDictionaryEntry(int.Parse(rParse.Groups["id"].Value),
-                            desc1, desc2));
+                        if(rParse.Success)
+                        {
+                            string desc1 = rParse.Groups["desc1"].Value;
+                            // Strips the literal two-character backslash-n sequence, not a real line
+                            // break.
+                            desc1 = desc1.Replace("\\n","");
 
-                        // A repeated id throws here after its list entry has already been added.
-                        // An id beyond int range makes int.Parse throw.
-                        m_Dictionary.Add(int.Parse(rParse.Groups["id"].Value),
-                            new List<string>(2)
-                            { desc1, desc2});
+                            string desc2 = rParse.Groups["desc2"].Value;
+                            desc2 = desc2.Replace("\\n","");
+
+                            m_data.Add(new DoubleNameDictionaryEntry(int.Parse(rParse.Groups["id"].Value),
+                                desc1, desc2));
+
+                            // A repeated id throws here after its list entry has already been added.
+                            // An id beyond int range makes int.Parse throw.
+                            m_Dictionary.Add(int.Parse(rParse.Groups["id"].Value),
+                                new List<string>(2)
+                                { desc1, desc2});
+                        }
                     }
+
+
+                    iFile.Close();
                 }
-
-
-                iFile.Close();
             }
 
             m_Source.DataSource = m_data;

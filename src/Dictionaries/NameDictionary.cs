@@ -25,25 +25,26 @@ namespace L2TowerControls.Dictionaries
             // With no file, both collections stay empty but the source is still bound.
             if(File.Exists(@file))
             {
-                StreamReader iFile = File.OpenText(@file);
-
-                while(!iFile.EndOfStream)
+                using(StreamReader iFile = File.OpenText(@file))
                 {
-                    string line = iFile.ReadLine();
-
-                    var rParse = oParse.Match(line);
-
-                    if(rParse.Success)
+                    while(!iFile.EndOfStream)
                     {
-                        m_data.Add(new NameDictionaryEntry(int.Parse(rParse.Groups["id"].Value),
-                            rParse.Groups["name"].Value));
-                        // A repeated id throws here after its list entry is already added.
-                        m_Dictionary.Add(int.Parse(rParse.Groups["id"].Value),
-                            rParse.Groups["name"].Value);
-                    }
-                }
+                        string line = iFile.ReadLine();
 
-                iFile.Close();
+                        var rParse = oParse.Match(line);
+
+                        if(rParse.Success)
+                        {
+                            m_data.Add(new NameDictionaryEntry(int.Parse(rParse.Groups["id"].Value),
+                                rParse.Groups["name"].Value));
+                            // A repeated id throws here after its list entry is already added.
+                            m_Dictionary.Add(int.Parse(rParse.Groups["id"].Value),
+                                rParse.Groups["name"].Value);
+                        }
+                    }
+
+                    iFile.Close();
+                }
             }
 
             m_Source.DataSource = m_data;

@@ -6,6 +6,8 @@ namespace L2TowerControls.Potions
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+                DataSource = null;
             if (disposing && (components != null))
             {
                 components.Dispose();

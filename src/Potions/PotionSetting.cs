@@ -21,7 +21,7 @@ namespace L2TowerControls.Potions
         private Boolean m_DamageEnabled = true;
         private Boolean m_LevelEnabled = true;
         /// <summary>
-        /// -1 means no icon. Any index outside the image list clears the picture.
+        /// -1 means no icon. Any index outside the image list, or no image list, clears the picture.
         /// </summary>
         private int m_imageIndex = -1;
 
@@ -73,13 +73,16 @@ namespace L2TowerControls.Potions
             set
             {
                 // Only a BindingSource gets its ListChanged hooked. For any other object nothing
-                // here ever fires source_ListChanged.
+                // here ever fires source_ListChanged. The previous source is unhooked.
                 if (m_dataSource != value)
                 {
+                    BindingSource oldBs = m_dataSource as BindingSource;
                     BindingSource newBs = value as BindingSource;
 
                     m_dataSource = value;
 
+                    if (oldBs != null)
+                        oldBs.ListChanged -= source_ListChanged;
                     if (newBs != null)
                         newBs.ListChanged += source_ListChanged;
                 }
@@ -112,7 +115,7 @@ namespace L2TowerControls.Potions
                 m_imageIndex = value;
                 // With 3 images, the values -1 and 3 both clear the picture, while 2 shows the
                 // last image.
-                if (m_imageIndex < 0 || m_imageIndex >= Thumbnails.Images.Count)
+                if (Thumbnails == null || m_imageIndex < 0 || m_imageIndex >= Thumbnails.Images.Count)
                 {
                     pictureBox1.Image = null;
                     return;
@@ -133,7 +136,7 @@ namespace L2TowerControls.Potions
                 // the images were set appears now.
                 Thumbnails = value;
 
-                if (m_imageIndex < 0 || m_imageIndex >= Thumbnails.Images.Count)
+                if (Thumbnails == null || m_imageIndex < 0 || m_imageIndex >= Thumbnails.Images.Count)
                 {
                     pictureBox1.Image = null;
                     return;
