@@ -25,7 +25,7 @@ namespace L2TowerControls.Dictionaries
                 // attributes adds one entry per attribute, in the order GetFields returns them.
                 foreach (DescriptionAttribute desc in field.GetCustomAttributes(typeof(DescriptionAttribute), true))
                 {
-                    m_data.Add(new EnumDictionaryEntry<T>((T)field.GetValue(field), desc.Description));
+                    m_data.Add(new EnumDictionaryEntry<T>((T)field.GetValue(null), desc.Description));
                 }
             }
             
