@@ -27,9 +27,9 @@ namespace L2TowerControls.Dictionaries
             Regex oParse = new Regex(@"^(?<id>[0-9]+)\t(?<desc1>.*)\t(?<desc2>.*)$");
 
             // A missing file leaves both collections empty, but the source is still bound.
-            if(File.Exists(@file))
+            if(File.Exists(file))
             {
-                using(StreamReader iFile = File.OpenText(@file))
+                using(StreamReader iFile = File.OpenText(file))
                 {
                     while(!iFile.EndOfStream)
                     {

@@ -23,9 +23,9 @@ namespace L2TowerControls.Dictionaries
             Regex oParse = new Regex(@"^(?<id>[0-9]+)\t(?<name>.+)$");
 
             // With no file, both collections stay empty but the source is still bound.
-            if(File.Exists(@file))
+            if(File.Exists(file))
             {
-                using(StreamReader iFile = File.OpenText(@file))
+                using(StreamReader iFile = File.OpenText(file))
                 {
                     while(!iFile.EndOfStream)
                     {
