@@ -57,9 +57,6 @@ namespace L2TowerControls.Dictionaries
                                 { desc1, desc2});
                         }
                     }
-
-
-                    iFile.Close();
                 }
             }
 

@@ -42,8 +42,6 @@ namespace L2TowerControls.Dictionaries
                                 rParse.Groups["name"].Value);
                         }
                     }
-
-                    iFile.Close();
                 }
             }
 
